@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace AD_Explorer
@@ -58,7 +59,7 @@ namespace AD_Explorer
 
             try
             {
-                String s = entry.Properties["memberOf"].Value.ToString();
+                String s = String.Join(",", entry.Properties["memberOf"].Cast<Object>());
 
                 // The value is split on every comma and only the CN= parts are kept. For example,
                 // "CN=Admins,OU=Groups,DC=corp" adds just "Admins".

@@ -64,5 +64,22 @@ namespace AD_Explorer.Tests
                 Assert.Empty(groups(form).Nodes);
             }
         }
+
+        [Fact]
+        public void GroupsListEveryMemberOfValue()
+        {
+            using (Form form = new frmObjectProperties(new DirectoryEntry(ActiveDirectoryToolsTests.Jane)))
+            {
+                TreeNodeCollection names = groups(form).Nodes[0].Nodes[0].Nodes;
+                Assert.Equal(2, names.Count);
+                Assert.Equal("Accounting", names[0].Text);
+                Assert.Equal("Remote Users", names[1].Text);
+            }
+            using (Form form = new frmObjectProperties(new DirectoryEntry(ActiveDirectoryToolsTests.John)))
+            {
+                Assert.Equal("Groups", groups(form).Nodes[0].Nodes[0].Text);
+                Assert.Empty(groups(form).Nodes[0].Nodes[0].Nodes);
+            }
+        }
     }
 }
