@@ -59,10 +59,10 @@ namespace AD_Explorer
 
             try
             {
-                String s = String.Join(",", entry.Properties["memberOf"].Cast<Object>());
+                String s = String.Join(",", entry.Properties["memberOf"].Cast<Object>().Select(g => g.ToString().Split(',')[0]));
 
-                // The value is split on every comma and only the CN= parts are kept. For example,
-                // "CN=Admins,OU=Groups,DC=corp" adds just "Admins".
+                // Each value is cut to its first part, the group's own CN=, so that its containers are
+                // left out. For example, "CN=Admins,CN=Users,DC=corp" adds just "Admins".
                 foreach (String s0 in s.Split(','))
                 {
                     if (s0.Contains("CN="))
