@@ -59,15 +59,15 @@ namespace AD_Explorer
 
             try
             {
-                String s = String.Join(",", entry.Properties["memberOf"].Cast<Object>().Select(g => g.ToString().Split(',')[0]));
+                String groupNames = String.Join(",", entry.Properties["memberOf"].Cast<Object>().Select(g => g.ToString().Split(',')[0]));
 
                 // Each value is cut to its first part, the group's own CN=, so that its containers are
                 // left out. For example, "CN=Admins,CN=Users,DC=corp" adds just "Admins".
-                foreach (String s0 in s.Split(','))
+                foreach (String groupName in groupNames.Split(','))
                 {
-                    if (s0.Contains("CN="))
+                    if (groupName.Contains("CN="))
                     {
-                        this.tvUserGroups.Nodes[0].Nodes[0].Nodes.Add(s0.Replace("CN=", ""));
+                        this.tvUserGroups.Nodes[0].Nodes[0].Nodes.Add(groupName.Replace("CN=", ""));
                         this.tvUserGroups.Nodes[0].Nodes[0].Nodes[this.tvUserGroups.Nodes[0].Nodes[0].Nodes.Count - 1].ImageIndex = 11;
                         this.tvUserGroups.Nodes[0].Nodes[0].Nodes[this.tvUserGroups.Nodes[0].Nodes[0].Nodes.Count - 1].SelectedImageIndex = 11;
                     }
