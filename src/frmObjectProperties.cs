@@ -21,18 +21,6 @@ namespace AD_Explorer
 
             try
             {
-                entry.Properties["displayName"].Value.ToString();
-            }
-            catch { }
-
-            try
-            {
-                entry.Properties["sn"].Value.ToString();
-            }
-            catch { }
-
-            try
-            {
                 this.Text += " " + entry.Properties["displayName"].Value.ToString();
             }
             catch { }
