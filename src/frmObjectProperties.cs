@@ -47,11 +47,9 @@ namespace AD_Explorer
 
             try
             {
-                String groupNames = String.Join(",", entry.Properties["memberOf"].Cast<Object>().Select(g => g.ToString().Split(',')[0]));
-
                 // Each value is cut to its first part, the group's own CN=, so that its containers are
                 // left out. For example, "CN=Admins,CN=Users,DC=corp" adds just "Admins".
-                foreach (String groupName in groupNames.Split(','))
+                foreach (String groupName in entry.Properties["memberOf"].Cast<Object>().Select(g => g.ToString().Split(',')[0]))
                 {
                     if (groupName.Contains("CN="))
                     {
